@@ -1,5 +1,4 @@
 namespace AlneDex.EldeDex.Client {
-    using Vortal.CommonLibrary.SOA;
 
 
     /// <remarks/>

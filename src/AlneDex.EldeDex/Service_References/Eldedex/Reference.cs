@@ -445,13 +445,13 @@ namespace AlneDex.EldeDex.Client
         public RequestMessageInfo Info;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=1)]
-        public FenlalioCertificateQueryQueryParameters QueryParameters;
+        public VortalCertificateQueryQueryParameters QueryParameters;
         
         public FenlalioCertificateQueryRequestMessage()
         {
         }
         
-        public FenlalioCertificateQueryRequestMessage(RequestMessageInfo Info, FenlalioCertificateQueryQueryParameters QueryParameters)
+        public FenlalioCertificateQueryRequestMessage(RequestMessageInfo Info, VortalCertificateQueryQueryParameters QueryParameters)
         {
             this.Info = Info;
             this.QueryParameters = QueryParameters;
@@ -465,13 +465,13 @@ namespace AlneDex.EldeDex.Client
     public partial class FenlalioCertificateQueryResponseMessage
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=0)]
-        public CustomListDataContractOfFenlalioCertificatehgOoy6Qo QueryResult;
+        public CustomListDataContractOfVortalCertificatehgOoy6Qo QueryResult;
         
         public FenlalioCertificateQueryResponseMessage()
         {
         }
         
-        public FenlalioCertificateQueryResponseMessage(CustomListDataContractOfFenlalioCertificatehgOoy6Qo QueryResult)
+        public FenlalioCertificateQueryResponseMessage(CustomListDataContractOfVortalCertificatehgOoy6Qo QueryResult)
         {
             this.QueryResult = QueryResult;
         }
@@ -639,7 +639,7 @@ namespace AlneDex.EldeDex.Client
     public partial class GetCertificateInformationResponseMessage
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=0)]
-        public CustomListDataContractOfFenlalioCertificatehgOoy6Qo CertificateInformation;
+        public CustomListDataContractOfVortalCertificatehgOoy6Qo CertificateInformation;
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=1)]
         public string Error;
@@ -648,7 +648,7 @@ namespace AlneDex.EldeDex.Client
         {
         }
         
-        public GetCertificateInformationResponseMessage(CustomListDataContractOfFenlalioCertificatehgOoy6Qo CertificateInformation, string Error)
+        public GetCertificateInformationResponseMessage(CustomListDataContractOfVortalCertificatehgOoy6Qo CertificateInformation, string Error)
         {
             this.CertificateInformation = CertificateInformation;
             this.Error = Error;
@@ -776,49 +776,6 @@ namespace AlneDex.EldeDex.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public interface IEldedexService
-    {
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/Ping", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/PingResponse")]
-        PingResponse Ping(PingRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/PingWithError", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/PingWithErrorResponse")]
-        PingWithErrorResponse PingWithError(PingWithErrorRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/IntegrationTest", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/IntegrationTestResponse")]
-        IntegrationTestResponse IntegrationTest(IntegrationTestRequest request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/LoggingSearch", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/LoggingSearchResponse")]
-        LoggingSearchResponseMessage LoggingSearch(LoggingSearchRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetPrivateKey", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetPrivateKeyResponse")]
-        GetPrivateKeyResponseMessage GetPrivateKey(GetPrivateKeyRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetCertificateData", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetCertificateDataResponse")]
-        GetCertificateDataResponseMessage GetCertificateData(GetCertificateDataRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/FenlalioCertificateQuery", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/FenlalioCertificateQueryResponse" +
-            "")]
-        FenlalioCertificateQueryResponseMessage FenlalioCertificateQuery(FenlalioCertificateQueryRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/RevokeCeertificate", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/RevokeCeertificateResponse")]
-        RevokeCeertificateResponseMessage RevokeCeertificate(RevokeCeertificateRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GenerateCertificate", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GenerateCertificateResponse")]
-        GenerateCertificateResponseMessage GenerateCertificate(GenerateCertificateRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetCertificateInformation", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetCertificateInformati" +
-            "onResponse")]
-        GetCertificateInformationResponseMessage GetCertificateInformation(GetCertificateInformationRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetPublicKey", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GetPublicKeyResponse")]
-        GetPublicKeyResponseMessage GetPublicKey(GetPublicKeyRequestMessage request);
-        
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GenerateCertificateFromRequest", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/EldedexService/GenerateCertificateFromRequ" +
-            "estResponse")]
-        GenerateCertificateFromRequestResponseMessage GenerateCertificateFromRequest(GenerateCertificateFromRequestRequestMessage request);
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface IEldedexServiceChannel : IEldedexService, System.ServiceModel.IClientChannel {
     }
     
@@ -932,7 +889,7 @@ namespace AlneDex.EldeDex.Client
             return base.Channel.FenlalioCertificateQuery(request);
         }
         
-        public CustomListDataContractOfFenlalioCertificatehgOoy6Qo FenlalioCertificateQuery(RequestMessageInfo Info, FenlalioCertificateQueryQueryParameters QueryParameters) {
+        public CustomListDataContractOfVortalCertificatehgOoy6Qo FenlalioCertificateQuery(RequestMessageInfo Info, VortalCertificateQueryQueryParameters QueryParameters) {
             FenlalioCertificateQueryRequestMessage inValue = new FenlalioCertificateQueryRequestMessage();
             inValue.Info = Info;
             inValue.QueryParameters = QueryParameters;
@@ -980,7 +937,7 @@ namespace AlneDex.EldeDex.Client
             return base.Channel.GetCertificateInformation(request);
         }
         
-        public CustomListDataContractOfFenlalioCertificatehgOoy6Qo GetCertificateInformation(System.Nullable<DocumentTypeDataContract> DocumentType, string DocumentUID, System.Nullable<long> Id, RequestMessageInfo Info, string UserCode, out string Error) {
+        public CustomListDataContractOfVortalCertificatehgOoy6Qo GetCertificateInformation(System.Nullable<DocumentTypeDataContract> DocumentType, string DocumentUID, System.Nullable<long> Id, RequestMessageInfo Info, string UserCode, out string Error) {
             GetCertificateInformationRequestMessage inValue = new GetCertificateInformationRequestMessage();
             inValue.DocumentType = DocumentType;
             inValue.DocumentUID = DocumentUID;
