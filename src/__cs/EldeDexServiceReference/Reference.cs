@@ -1,5 +1,4 @@
 namespace AlneDex.EldeDex.Client {
-    using Vortal.CommonLibrary.SOA;
 
 
     /// <remarks/>
@@ -383,5 +382,386 @@ namespace AlneDex.EldeDex.Client {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="Logging", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
     public class Logging : LoggingDataContractGenerated {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VortalCertificateDataContractGenerated", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VortalCertificate))]
+    public class VortalCertificateDataContractGenerated : Entity {
+        
+        private string DocumentReferenceField;
+        
+        private System.Nullable<DocumentTypeDataContract> DocumentTypeField;
+        
+        private string DocumentUIDField;
+        
+        private long IdField;
+        
+        private bool RevokedField;
+        
+        private string SerialNumberField;
+        
+        private string SubjectField;
+        
+        private string UserCodeField;
+        
+        private System.DateTime ValidFromField;
+        
+        private System.DateTime ValidToField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DocumentReference {
+            get {
+                return this.DocumentReferenceField;
+            }
+            set {
+                this.DocumentReferenceField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<DocumentTypeDataContract> DocumentType {
+            get {
+                return this.DocumentTypeField;
+            }
+            set {
+                this.DocumentTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DocumentUID {
+            get {
+                return this.DocumentUIDField;
+            }
+            set {
+                this.DocumentUIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Revoked {
+            get {
+                return this.RevokedField;
+            }
+            set {
+                this.RevokedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SerialNumber {
+            get {
+                return this.SerialNumberField;
+            }
+            set {
+                this.SerialNumberField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Subject {
+            get {
+                return this.SubjectField;
+            }
+            set {
+                this.SubjectField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserCode {
+            get {
+                return this.UserCodeField;
+            }
+            set {
+                this.UserCodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime ValidFrom {
+            get {
+                return this.ValidFromField;
+            }
+            set {
+                this.ValidFromField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime ValidTo {
+            get {
+                return this.ValidToField;
+            }
+            set {
+                this.ValidToField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VortalCertificate", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
+    public class VortalCertificate : VortalCertificateDataContractGenerated {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoggingSearchQueryParametersDataContractGenerated", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(LoggingSearchQueryParameters))]
+    public class LoggingSearchQueryParametersDataContractGenerated : Entity {
+        
+        private System.Nullable<ActionTypeLoggingDataContract> ActionTypeLoggingField;
+        
+        private System.Nullable<DocumentTypeDataContract> DocumentTypeField;
+        
+        private string DocumentUIDField;
+        
+        private System.Nullable<LoggingSearchOrderParamDataContract> OrderByField;
+        
+        private string UserCodeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<ActionTypeLoggingDataContract> ActionTypeLogging {
+            get {
+                return this.ActionTypeLoggingField;
+            }
+            set {
+                this.ActionTypeLoggingField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<DocumentTypeDataContract> DocumentType {
+            get {
+                return this.DocumentTypeField;
+            }
+            set {
+                this.DocumentTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DocumentUID {
+            get {
+                return this.DocumentUIDField;
+            }
+            set {
+                this.DocumentUIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<LoggingSearchOrderParamDataContract> OrderBy {
+            get {
+                return this.OrderByField;
+            }
+            set {
+                this.OrderByField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserCode {
+            get {
+                return this.UserCodeField;
+            }
+            set {
+                this.UserCodeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoggingSearchQueryParameters", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
+    public class LoggingSearchQueryParameters : LoggingSearchQueryParametersDataContractGenerated {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VortalCertificateQueryQueryParametersDataContractGenerated", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(VortalCertificateQueryQueryParameters))]
+    public class VortalCertificateQueryQueryParametersDataContractGenerated : Entity {
+        
+        private System.Nullable<DocumentTypeDataContract> DocumentTypeField;
+        
+        private string DocumentUIDField;
+        
+        private string UserCodeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<DocumentTypeDataContract> DocumentType {
+            get {
+                return this.DocumentTypeField;
+            }
+            set {
+                this.DocumentTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DocumentUID {
+            get {
+                return this.DocumentUIDField;
+            }
+            set {
+                this.DocumentUIDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserCode {
+            get {
+                return this.UserCodeField;
+            }
+            set {
+                this.UserCodeField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VortalCertificateQueryQueryParameters", Namespace="http://www.alnedex.pt/eldedex/Eldedex")]
+    public class VortalCertificateQueryQueryParameters : VortalCertificateQueryQueryParametersDataContractGenerated {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfstring", Namespace="http://www.alnedex.pt/commonLibrary/soa")]
+    public class CustomListDataContractOfstring : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfbase64Binary", Namespace="http://www.alnedex.pt/commonLibrary/soa")]
+    public class CustomListDataContractOfbase64Binary : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private byte[][] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[][] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfLogginghgOoy6Qo", Namespace="http://www.alnedex.pt/commonLibrary/soa")]
+    public class CustomListDataContractOfLogginghgOoy6Qo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private Logging[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Logging[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CustomListDataContractOfVortalCertificatehgOoy6Qo", Namespace="http://www.alnedex.pt/commonLibrary/soa")]
+    public class CustomListDataContractOfVortalCertificatehgOoy6Qo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private VortalCertificate[] ItemsField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public VortalCertificate[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                this.ItemsField = value;
+            }
+        }
     }
 }
