@@ -367,7 +367,7 @@ namespace AlneDex.EldeDex.Service
             entry.DocumentReference = documentReference;
             entry.DocumentUID = documentUID;
             entry.DocumentType = documentType;
-            entry.Description = error.Length == 0 ? description : "Failed: " + error;
+            entry.Description = (error.Length == 0 ? description : "Failed: " + error) + " [company " + info?.CompanyCode + "]";
             entry.LoggingDateTime = DateTime.Now;
 
             log.Add(entry);
