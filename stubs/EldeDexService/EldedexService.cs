@@ -163,10 +163,7 @@ namespace AlneDex.EldeDex.Service
             VortalCertificateQueryQueryParameters query = request.QueryParameters ?? new VortalCertificateQueryQueryParameters();
             CustomListDataContractOfVortalCertificatehgOoy6Qo result = new CustomListDataContractOfVortalCertificatehgOoy6Qo();
 
-            result.Items = certificates.Select(stored => stored.Information)
-                .Where(information => Matches(query.DocumentUID, information.DocumentUID) && Matches(query.UserCode, information.UserCode)
-                    && (query.DocumentType == null || query.DocumentType == information.DocumentType))
-                .ToArray();
+            result.Items = Matching(query.DocumentType, query.DocumentUID, null, query.UserCode).Select(stored => stored.Information).ToArray();
 
             return new FenlalioCertificateQueryResponseMessage(result);
         }
@@ -319,10 +316,7 @@ namespace AlneDex.EldeDex.Service
                 return null;
             }
 
-            List<StoredCertificate> found = certificates.Where(stored => (documentType == null || documentType == stored.Information.DocumentType)
-                && Matches(documentUID, stored.Information.DocumentUID)
-                && (id == null || id == stored.Information.Id)
-                && Matches(userCode, stored.Information.UserCode)).ToList();
+            List<StoredCertificate> found = Matching(documentType, documentUID, id, userCode).ToList();
             if (found.Count == 0)
             {
                 error = "No certificate matches the criteria";
@@ -330,6 +324,14 @@ namespace AlneDex.EldeDex.Service
             }
 
             return found;
+        }
+
+        IEnumerable<StoredCertificate> Matching(DocumentTypeDataContract? documentType, string documentUID, long? id, string userCode)
+        {
+            return certificates.Where(stored => (documentType == null || documentType == stored.Information.DocumentType)
+                && Matches(documentUID, stored.Information.DocumentUID)
+                && (id == null || id == stored.Information.Id)
+                && Matches(userCode, stored.Information.UserCode));
         }
 
         static bool Matches(string criterion, string value)
