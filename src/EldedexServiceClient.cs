@@ -79,14 +79,14 @@ namespace AlneDex.EldeDex.Client {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="ApplicationNamesEnum", Namespace="http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Common")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ApplicationNamesEnum", Namespace="http://schemas.datacontract.org/2004/07/Vortal.CommonLibrary.Common")]
     public enum ApplicationNamesEnum : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioStore = 0,
+        VortalStore = 0,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioConnect = 1,
+        VortalConnect = 1,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         POT = 2,
@@ -98,7 +98,7 @@ namespace AlneDex.EldeDex.Client {
         STS = 4,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioReceiver = 5,
+        VortalReceiver = 5,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         EAuctions = 6,
@@ -107,7 +107,7 @@ namespace AlneDex.EldeDex.Client {
         PaymentGateway = 7,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioHelp = 8,
+        VortalHelp = 8,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Communication = 9,
@@ -116,7 +116,7 @@ namespace AlneDex.EldeDex.Client {
         PTExternalIntegration = 10,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioMigration = 11,
+        VortalMigration = 11,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ReferenceData = 12,
@@ -158,7 +158,7 @@ namespace AlneDex.EldeDex.Client {
         Public = 24,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioERPIntegration = 25,
+        VortalERPIntegration = 25,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         MDAUnitTests = 26,
@@ -167,10 +167,10 @@ namespace AlneDex.EldeDex.Client {
         CommonBusiness = 27,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioTSA = 28,
+        VortalTSA = 28,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        FenlalioAdvertising = 29,
+        VortalAdvertising = 29,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Portable = 30,
@@ -436,10 +436,10 @@ namespace AlneDex.EldeDex.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FenlalioCertificateQueryRequestMessage", WrapperNamespace="http://www.alnedex.pt/eldedex/Eldedex", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VortalCertificateQueryRequestMessage", WrapperNamespace="http://www.alnedex.pt/eldedex/Eldedex", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class FenlalioCertificateQueryRequestMessage
+    public partial class VortalCertificateQueryRequestMessage
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=0)]
         public RequestMessageInfo Info;
@@ -447,11 +447,11 @@ namespace AlneDex.EldeDex.Client
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=1)]
         public VortalCertificateQueryQueryParameters QueryParameters;
         
-        public FenlalioCertificateQueryRequestMessage()
+        public VortalCertificateQueryRequestMessage()
         {
         }
         
-        public FenlalioCertificateQueryRequestMessage(RequestMessageInfo Info, VortalCertificateQueryQueryParameters QueryParameters)
+        public VortalCertificateQueryRequestMessage(RequestMessageInfo Info, VortalCertificateQueryQueryParameters QueryParameters)
         {
             this.Info = Info;
             this.QueryParameters = QueryParameters;
@@ -459,19 +459,19 @@ namespace AlneDex.EldeDex.Client
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.ServiceModel.MessageContractAttribute(WrapperName="FenlalioCertificateQueryResponseMessage", WrapperNamespace="http://www.alnedex.pt/eldedex/Eldedex", IsWrapped=true)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="VortalCertificateQueryResponseMessage", WrapperNamespace="http://www.alnedex.pt/eldedex/Eldedex", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public partial class FenlalioCertificateQueryResponseMessage
+    public partial class VortalCertificateQueryResponseMessage
     {
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.alnedex.pt/eldedex/Eldedex", Order=0)]
         public CustomListDataContractOfVortalCertificatehgOoy6Qo QueryResult;
         
-        public FenlalioCertificateQueryResponseMessage()
+        public VortalCertificateQueryResponseMessage()
         {
         }
         
-        public FenlalioCertificateQueryResponseMessage(CustomListDataContractOfVortalCertificatehgOoy6Qo QueryResult)
+        public VortalCertificateQueryResponseMessage(CustomListDataContractOfVortalCertificatehgOoy6Qo QueryResult)
         {
             this.QueryResult = QueryResult;
         }
@@ -885,15 +885,15 @@ namespace AlneDex.EldeDex.Client
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        FenlalioCertificateQueryResponseMessage IEldedexService.FenlalioCertificateQuery(FenlalioCertificateQueryRequestMessage request) {
-            return base.Channel.FenlalioCertificateQuery(request);
+        VortalCertificateQueryResponseMessage IEldedexService.VortalCertificateQuery(VortalCertificateQueryRequestMessage request) {
+            return base.Channel.VortalCertificateQuery(request);
         }
         
-        public CustomListDataContractOfVortalCertificatehgOoy6Qo FenlalioCertificateQuery(RequestMessageInfo Info, VortalCertificateQueryQueryParameters QueryParameters) {
-            FenlalioCertificateQueryRequestMessage inValue = new FenlalioCertificateQueryRequestMessage();
+        public CustomListDataContractOfVortalCertificatehgOoy6Qo VortalCertificateQuery(RequestMessageInfo Info, VortalCertificateQueryQueryParameters QueryParameters) {
+            VortalCertificateQueryRequestMessage inValue = new VortalCertificateQueryRequestMessage();
             inValue.Info = Info;
             inValue.QueryParameters = QueryParameters;
-            FenlalioCertificateQueryResponseMessage retVal = ((IEldedexService)(this)).FenlalioCertificateQuery(inValue);
+            VortalCertificateQueryResponseMessage retVal = ((IEldedexService)(this)).VortalCertificateQuery(inValue);
             return retVal.QueryResult;
         }
         

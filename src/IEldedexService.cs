@@ -83,8 +83,8 @@ namespace AlneDex.EldeDex.Client {
 
         [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/GetCertificateData", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/GetCertificateDataResponse")]
         GetCertificateDataResponseMessage GetCertificateData(GetCertificateDataRequestMessage request);
-        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/FenlalioCertificateQuery", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/FenlalioCertificateQueryResponse")]
-        FenlalioCertificateQueryResponseMessage FenlalioCertificateQuery(FenlalioCertificateQueryRequestMessage request);
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/VortalCertificateQuery", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/VortalCertificateQueryResponse")]
+        VortalCertificateQueryResponseMessage VortalCertificateQuery(VortalCertificateQueryRequestMessage request);
 
         [System.ServiceModel.OperationContractAttribute(Action="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/RevokeCeertificate", ReplyAction="http://www.alnedex.pt/eldedex/Eldedex/IEldedexService/RevokeCeertificateResponse")]
         RevokeCeertificateResponseMessage RevokeCeertificate(RevokeCeertificateRequestMessage request);

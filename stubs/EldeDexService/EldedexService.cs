@@ -158,14 +158,14 @@ namespace AlneDex.EldeDex.Service
         /// <summary>
         /// Returns the information of the certificates that match every criterion given (all of them when none is given)
         /// </summary>
-        public FenlalioCertificateQueryResponseMessage FenlalioCertificateQuery(FenlalioCertificateQueryRequestMessage request)
+        public VortalCertificateQueryResponseMessage VortalCertificateQuery(VortalCertificateQueryRequestMessage request)
         {
             VortalCertificateQueryQueryParameters query = request.QueryParameters ?? new VortalCertificateQueryQueryParameters();
             CustomListDataContractOfVortalCertificatehgOoy6Qo result = new CustomListDataContractOfVortalCertificatehgOoy6Qo();
 
             result.Items = Matching(query.DocumentType, query.DocumentUID, null, query.UserCode).Select(stored => stored.Information).ToArray();
 
-            return new FenlalioCertificateQueryResponseMessage(result);
+            return new VortalCertificateQueryResponseMessage(result);
         }
 
         /// <summary>

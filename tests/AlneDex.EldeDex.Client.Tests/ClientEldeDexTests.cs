@@ -244,7 +244,7 @@ namespace AlneDex.EldeDex.Client.Tests
             VortalCertificateQueryQueryParameters query = new VortalCertificateQueryQueryParameters();
             query.DocumentUID = documentUID;
 
-            Assert.Equal(id, Assert.Single(service.FenlalioCertificateQuery(new RequestMessageInfo(), query).Items).Id);
+            Assert.Equal(id, Assert.Single(service.VortalCertificateQuery(new RequestMessageInfo(), query).Items).Id);
             service.Close();
         }
 
