@@ -522,7 +522,7 @@ namespace AlneDex.EldeDex.Client
         {           
             RequestMessageInfo result = new RequestMessageInfo();
 
-            result.ApplicationName = (ApplicationNamesEnum)System.Enum.Parse(typeof(ApplicationNamesEnum), CommonSettings.ApplicationName.ToString());
+            result.ApplicationName = (ApplicationNamesEnum)Enum.Parse(typeof(ApplicationNamesEnum), CommonSettings.ApplicationName);
             result.UserCode = usercode;
             result.CompanyCode = companycode;
 
